@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public partial class NormalScreamActivactor : MonoBehaviour {
+	
+	// Use this for initialization
+	void Start () {
+		
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		
+	}
+	void OnTriggerEnter (Collider other) {
+		// Fires for any collider entering; replaying restarts the sound from the beginning.
+		ScreamActivactor.GetComponent<AudioSource>().Play ();
+	}
+	
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+	public partial class SlasherActivactor : MonoBehaviour {
+	
+	// Use this for initialization
+	void Start () {
+		
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+	void OnTriggerEnter (Collider other) {
+		// Any collider entering activates the slasher; it is never set back here.
+		Slasher.active = true;
+	}
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public partial class SlenderSoundScript : MonoBehaviour {
+	
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+	}
+	void OnTriggerEnter (Collider other) {
+		// Fires for every entering collider; a replay restarts the scream from the beginning.
+		SlenderScreamActivactor.GetComponent<AudioSource>().Play ();
+	}
+}
