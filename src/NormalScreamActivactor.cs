@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class NormalScreamActivactor : MonoBehaviour {
+	public GameObject ScreamActivactor;
 	
 	// Use this for initialization
 	void Start () {

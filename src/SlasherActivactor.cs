@@ -1,6 +1,7 @@
 using UnityEngine;
 
 	public partial class SlasherActivactor : MonoBehaviour {
+	public GameObject Slasher;
 	
 	// Use this for initialization
 	void Start () {

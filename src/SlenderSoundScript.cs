@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class SlenderSoundScript : MonoBehaviour {
+	public GameObject SlenderScreamActivactor;
 	
 	// Use this for initialization
 	void Start () {
