@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class NormalScreamActivactor : MonoBehaviour {
+public class NormalScreamActivactor : MonoBehaviour {
 	public GameObject ScreamActivactor;
 	
 	// Use this for initialization

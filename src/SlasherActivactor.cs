@@ -1,6 +1,6 @@
 using UnityEngine;
 
-	public partial class SlasherActivactor : MonoBehaviour {
+public class SlasherActivactor : MonoBehaviour {
 	public GameObject Slasher;
 	
 	// Use this for initialization

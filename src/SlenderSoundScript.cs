@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class SlenderSoundScript : MonoBehaviour {
+public class SlenderSoundScript : MonoBehaviour {
 	public GameObject SlenderScreamActivactor;
 	
 	// Use this for initialization
