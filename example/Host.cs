@@ -1,4 +1,4 @@
-// The start: does the engine's part for one script, as Unity does when its scene loads and the player acts.
+// Entry point: does the engine's part for one script, as Unity does when its scene loads and the player acts.
 using System;
 using System.Reflection;
 using UnityEngine;
